@@ -927,6 +927,7 @@ namespace eqfdmsrv {
             }
         }
         
+        [System.ComponentModel.DefaultValueAttribute(UserDefaultsAsReported.Standard)]
         public UserDefaultsAsReported asReportedType {
             get {
                 return this.asReportedTypeField;
@@ -1087,6 +1088,7 @@ namespace eqfdmsrv {
             }
         }
         
+        [System.ComponentModel.DefaultValueAttribute(ReportExportType.values)]
         public ReportExportType reportExportType {
             get {
                 return this.reportExportTypeField;
@@ -1096,6 +1098,7 @@ namespace eqfdmsrv {
             }
         }
         
+        [System.ComponentModel.DefaultValueAttribute(1)]
         public int decimalPrecision {
             get {
                 return this.decimalPrecisionField;

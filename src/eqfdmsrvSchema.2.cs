@@ -792,7 +792,7 @@ namespace eqfdmsrv {
         [System.Xml.Serialization.XmlElementAttribute("getCrpCurrencyIsoCodeRequest", typeof(GetCrpCurrencyIsoCodeRequest))]
         [System.Xml.Serialization.XmlElementAttribute("getCrpDistinctCocosRequest", typeof(GetCrpDistinctCocosRequest))]
         [System.Xml.Serialization.XmlElementAttribute("getCrpSummaryRequest", typeof(GetCrpSummaryRequest))]
-        [System.Xml.Serialization.XmlElementAttribute("getDTAvailabilityRequest", typeof(GetDTAvailabilityRequest))]
+        [System.Xml.Serialization.XmlElementAttribute("getDTAvailabilityRequest", typeof(DTRequest))]
         [System.Xml.Serialization.XmlElementAttribute("getDdmRequest", typeof(GetDdmRequest))]
         [System.Xml.Serialization.XmlElementAttribute("getEqfadbTemplatesTabRequest", typeof(GetEqfadbTemplatesTabRequest))]
         [System.Xml.Serialization.XmlElementAttribute("getEqrpRequest", typeof(GetEqrpRequest))]

@@ -1,0 +1,21 @@
+namespace eqfdmsrv {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
+    public class BBNextFeatureResponse {
+        
+        private popupIdType popupIdField;
+        
+        public popupIdType popupId {
+            get {
+                return this.popupIdField;
+            }
+            set {
+                this.popupIdField = value;
+            }
+        }
+    }
+}

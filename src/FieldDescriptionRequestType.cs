@@ -1,0 +1,55 @@
+namespace eqfdmsrv {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
+    public class FieldDescriptionRequestType {
+        
+        private int uuidField;
+        
+        private string tickerField;
+        
+        private string[] fieldListField;
+        
+        private ClientIdentification clientIdentificationField;
+        
+        public int uuid {
+            get {
+                return this.uuidField;
+            }
+            set {
+                this.uuidField = value;
+            }
+        }
+        
+        public string ticker {
+            get {
+                return this.tickerField;
+            }
+            set {
+                this.tickerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("fieldList")]
+        public string[] fieldList {
+            get {
+                return this.fieldListField;
+            }
+            set {
+                this.fieldListField = value;
+            }
+        }
+        
+        public ClientIdentification clientIdentification {
+            get {
+                return this.clientIdentificationField;
+            }
+            set {
+                this.clientIdentificationField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace eqfdmsrv {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
+    public class GetFPDFDefaultsRequest {
+        
+        private int uuidField;
+        
+        private ClientIdentification clientIdentificationField;
+        
+        public int uuid {
+            get {
+                return this.uuidField;
+            }
+            set {
+                this.uuidField = value;
+            }
+        }
+        
+        public ClientIdentification clientIdentification {
+            get {
+                return this.clientIdentificationField;
+            }
+            set {
+                this.clientIdentificationField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace eqfdmsrv {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
+    public class ReportTemplateListResponse {
+        
+        private ReportTemplate[] templatesField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("templates")]
+        public ReportTemplate[] templates {
+            get {
+                return this.templatesField;
+            }
+            set {
+                this.templatesField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace eqfdmsrv {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
+    public class ValidateBrokerCodeRequest {
+        
+        private string brokerCodeField;
+        
+        private ClientIdentification clientIdentificationField;
+        
+        public string brokerCode {
+            get {
+                return this.brokerCodeField;
+            }
+            set {
+                this.brokerCodeField = value;
+            }
+        }
+        
+        public ClientIdentification clientIdentification {
+            get {
+                return this.clientIdentificationField;
+            }
+            set {
+                this.clientIdentificationField = value;
+            }
+        }
+    }
+}
