@@ -6,7 +6,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class GetTemplateCfgRequest {
         
         private int uuidField;
@@ -162,7 +162,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class SetChUserDefaultsRequest {
         
         private int uuidField;
@@ -218,7 +218,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class GetTemplatesRequest {
         
         private string mnemonicField;
@@ -406,7 +406,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class GetSecurityInfoRequest {
         
         private int uuidField;
@@ -799,7 +799,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class faDataRequestType {
         
         private int uuidField;
@@ -1019,7 +1019,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class generalRequestType {
         
         private int typeField;
@@ -1128,7 +1128,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class ReportTemplate {
         
         private string idField;
@@ -1292,7 +1292,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class TemplateOptions {
         
         private bool periodGrowthField;
@@ -1491,7 +1491,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class ShareTemplateGetResponse {
         
         private ShareType shareTypeField;
@@ -1545,7 +1545,7 @@ namespace eqfdmsrv {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fundamentals.example/services/m_fngenbas")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://talrotro.com/services/m_fngenbas")]
     public class GenericComboBox {
         
         private string alternateField;
