@@ -57,6 +57,14 @@ namespace eqfdmsrv.Tests
         }
 
         [Fact]
+        public void ItemElementNameThatDoesNotFitTheItemIsRefused()
+        {
+            var request = new Request { Item = new DataRequestType(), ItemElementName = ItemChoiceType1.dlDataRequest };
+
+            Assert.Throws<InvalidOperationException>(() => Xml.Write(request));
+        }
+
+        [Fact]
         public void ErrorInfoReplyCarriesCodeAndMessage()
         {
             var response = Xml.Reply("<ErrorInfo><code>42</code><message>unknown ticker</message></ErrorInfo>");

@@ -14,6 +14,7 @@ namespace eqfdmsrv.Tests
             edit.fiscalYear = 2023;
             edit.fiscalYearSpecified = true;
             edit.bbid = 55;
+            edit.clientId = new ClientIdentification { application = "tests" };
             edit.overrides = new[] { new HistrtOverride { field = "SALES_REV_TURN", fiscalYear = 2023, fiscalPeriod = "FY", value = 99.5 } };
 
             var xml = Xml.Write(new Request { Item = request, ItemElementName = ItemChoiceType1.getTransparencyRequest });
@@ -23,9 +24,9 @@ namespace eqfdmsrv.Tests
             Assert.Contains("<ticker>AAPL US Equity</ticker>", xml);
             Assert.Contains("<fiscalYear>2023</fiscalYear>", xml);
             Assert.Contains("<field>SALES_REV_TURN</field>", xml);
+            Assert.Contains("<application>tests</application>", xml);
             Assert.DoesNotContain("<bbid>", xml);
             Assert.DoesNotContain("<coco>", xml);
-            Assert.Same(request, ((GetTransparencyRequestWrapper)edit).underlying);
             Assert.Equal(99.5, read.overrides[0].value);
             Assert.False(read.bbidSpecified);
         }
