@@ -38,8 +38,9 @@ namespace eqfdmsrv.Tests
 
             var xml = Xml.Write(new Request { Item = request, ItemElementName = ItemChoiceType1.getWaccRequest });
 
-            Assert.Contains("<inputs><id>beta</id><value>1.2</value></inputs>", xml.Replace(" ", "").Replace("\r", "").Replace("\n", ""));
-            Assert.Contains("<inputs><id>risk_free_rate</id><value>0.035</value></inputs>", xml.Replace(" ", "").Replace("\r", "").Replace("\n", ""));
+            var compact = xml.Replace(" ", "").Replace("\r", "").Replace("\n", "");
+            Assert.Contains("<inputs><id>beta</id><value>1.2</value></inputs>", compact);
+            Assert.Contains("<inputs><id>risk_free_rate</id><value>0.035</value></inputs>", compact);
             Assert.Contains("<beta>adjusted</beta>", xml);
         }
     }
