@@ -28,8 +28,8 @@ namespace eqfdmsrv {
 
         public GetTransparencyRequestWrapper(GetTransparencyRequest getTransparencyRequest)
         {
-            // The argument is stored as given. If it is null, construction still succeeds, but the
-            // first property access on the wrapper throws a NullReferenceException.
+            // The argument is stored as given. If it is null, construction still succeeds, but each
+            // IGetTransparencyRequest member then throws a NullReferenceException (underlying is null).
             this.getTransparencyRequest = getTransparencyRequest;
         }
 
@@ -157,8 +157,8 @@ namespace eqfdmsrv {
         }
         
         /// <summary>
-        /// This gates consolidationLevel the same way. An unset flag leaves the enum at its default
-        /// value, which serialization does not send.
+        /// This gates consolidationLevel the same way. While the flag is false, whatever value the
+        /// enum holds is not sent.
         /// </summary>
         public bool consolidationLevelSpecified
         {
@@ -225,8 +225,8 @@ namespace eqfdmsrv {
         }
         
         /// <summary>
-        /// The threshold is sent only when this flag is true. Otherwise its int default of 0 stays
-        /// local to the object.
+        /// The threshold is sent only when this flag is true. Otherwise its value stays local to the
+        /// object.
         /// </summary>
         public bool eqfdtsvcThresholdSpecified
         {
@@ -329,8 +329,8 @@ namespace eqfdmsrv {
         }
         
         /// <summary>
-        /// fiscalYear counts only when this flag is set. Reading fiscalYear while the flag is false
-        /// gives 0 rather than a real year.
+        /// fiscalYear counts only when this flag is set. Reading fiscalYear gives the stored value
+        /// whatever the flag, so a non-zero year does not mean it will be sent.
         /// </summary>
         public bool fiscalYearSpecified
         {
@@ -590,7 +590,7 @@ namespace eqfdmsrv {
         
         /// <summary>
         /// The interface name clientId maps onto the request's clientIdentification member.
-        /// Renaming either side breaks this mapping silently at the interface level, so both names
+        /// Renaming either side breaks the build until the other follows, so both names
         /// must be kept in step.
         /// </summary>
         public ClientIdentification clientId
